@@ -53,6 +53,12 @@ namespace Spooler
         public static string DT_Fmt { get => Settings.Get("DT_Fmt", "yyyy-MM-dd HH:mm:ss.ffffff"); }
         public static bool IncludeSQL { get => bool.Parse(Settings.Get("SQL", "False")); }
 
+        [STAThread]
+        public static void Main()
+        {
+            new frmOptions().ShowDialog();
+        }
+
         public static void Shutdown()
         {
             // Forced shutdown after a 300 second delay, which leaves time to cancel it with
