@@ -85,8 +85,21 @@ namespace Spooler
             return string.Format("{0:0.#} {1}", len, sizes[sizeid]);
         }
 
+        /// <summary>
+        /// Creates the export log's table in spooler.db when it is not there yet.
+        /// </summary>
+        private static void CreateLogTable()
+        {
+            using (var conn = new SQLiteConnection("data source=spooler.db;"))
+            {
+                conn.Open();
+                new SQLiteCommand("create table if not exists log (id integer primary key, at datetime, connection text, [to] text, path text, query text, duration text)", conn).ExecuteNonQuery();
+            }
+        }
+
         public static void Log(string connection, string to, string path, string query, string duration)
         {
+            CreateLogTable();
             var conn = new SQLiteConnection("data source=spooler.db;");
             // One log row per connection, target, path and query: a repeat export refreshes the
             // time and duration instead of adding a row.
@@ -143,6 +156,7 @@ namespace Spooler
 
         public static DataTable GetDataTable(string criteria = "")
         {
+            CreateLogTable();
             // Carriage returns become spaces so the short column reads on one line; only the 100
             // newest rows are returned.
             string sql = "select replace(query, char(13), ' ') query_short, path, query, connection, at, [to], duration\nfrom log";
