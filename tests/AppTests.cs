@@ -80,29 +80,42 @@ namespace Spooler.Tests
         }
 
         [Fact]
-        public void FileHelpers()
+        public void GetFileSizeShowsAtMostOneDecimalInTheLargestUnit()
         {
             Assert.Equal("0 B", App.GetFileSize(file));
             File.WriteAllBytes(file, new byte[1536]);
             Assert.Equal("1.5 KB", App.GetFileSize(file));
+        }
 
+        [Fact]
+        public void GetFileContentReadsTheTextAndAMissingFileGivesEmpty()
+        {
             File.WriteAllText(file, "select 1");
             Assert.Equal("select 1", App.GetFileContent(file));
             Assert.Equal("", App.GetFileContent(file + ".missing"));
+        }
 
+        [Fact]
+        public void IsFileLockedOnlyWhileAnotherStreamHoldsTheFile()
+        {
             Assert.False(App.IsFileLocked(file));
             using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
                 Assert.True(App.IsFileLocked(file));
         }
 
         [Fact]
-        public void ExcelColumnLettersAndTrailingDotZero()
+        public void ConvertToLetterGivesExcelColumnsUpToZZ()
         {
             Assert.Equal("A", App.ConvertToLetter(1));
             Assert.Equal("Z", App.ConvertToLetter(26));
             Assert.Equal("AA", App.ConvertToLetter(27));
             Assert.Equal("AB", App.ConvertToLetter(28));
             Assert.Equal("ZZ", App.ConvertToLetter(702));
+        }
+
+        [Fact]
+        public void RemoveLastDotZeroStripsEveryTrailingDotZeroOnly()
+        {
             Assert.Equal("5", App.RemoveLastDotZero("5.0.0"));
             Assert.Equal("1.05", App.RemoveLastDotZero("1.05"));
         }
