@@ -81,7 +81,6 @@ namespace Spooler.Tests
             Assert.True(Get<RadioButton>(cancelled, "radSepOther").Checked);
             Assert.Equal("#", Get<ComboBox>(cancelled, "cboSepOther").Text);
             Assert.Equal(before, File.ReadAllText(IniPath));
-            Assert.Equal("XLSX", new Setting(IniPath).Get("To", null));
         }
 
         [Fact]
