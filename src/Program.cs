@@ -93,14 +93,15 @@ namespace Spooler
             using (var conn = new SQLiteConnection("data source=spooler.db;"))
             {
                 conn.Open();
-                new SQLiteCommand("create table if not exists log (id integer primary key, at datetime, connection text, [to] text, path text, query text, duration text)", conn).ExecuteNonQuery();
+                using (var com = new SQLiteCommand("create table if not exists log (id integer primary key, at datetime, connection text, [to] text, path text, query text, duration text)", conn))
+                    com.ExecuteNonQuery();
             }
         }
 
         public static void Log(string connection, string to, string path, string query, string duration)
         {
             CreateLogTable();
-            var conn = new SQLiteConnection("data source=spooler.db;");
+            using var conn = new SQLiteConnection("data source=spooler.db;");
             // One log row per connection, target, path and query: a repeat export refreshes the
             // time and duration instead of adding a row.
             string sql = "select id\nfrom log where connection=@cnn and [to]=@to and path=@path and [query]=@query";
@@ -110,7 +111,8 @@ namespace Spooler
             com.Parameters.AddWithValue("@path", path);
             com.Parameters.AddWithValue("@query", query);
             conn.Open();
-            var res = com.ExecuteScalar();
+            object res;
+            using (com) res = com.ExecuteScalar();
             if (res == null)
             {
                 sql = "insert into log (at, connection, [to], path, query, duration) values (CURRENT_TIMESTAMP, @cnn, @to, @path, @query, @duration)";
@@ -132,7 +134,7 @@ namespace Spooler
                 com.Parameters.AddWithValue("@duration", duration);
             }
 
-            com.ExecuteNonQuery();
+            using (com) com.ExecuteNonQuery();
         }
 
         public static DbConnection GetConnection(DbCon csb)

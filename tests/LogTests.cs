@@ -29,7 +29,10 @@ namespace Spooler.Tests
         public void RepeatedExportRefreshesItsRowAndHistoryListsNewestFirst()
         {
             App.Log("db1", "CSV", "/out/a.csv", "select 1\r\nfrom a", "00:01");
+            // Log closes what it opens: no file handle of this process is left open on spooler.db.
+            int open = Directory.GetFileSystemEntries("/proc/self/fd").Length;
             App.Log("db1", "XLSX", "/out/b.xlsx", "select 2", "00:02");
+            Assert.True(Directory.GetFileSystemEntries("/proc/self/fd").Length <= open);
             Thread.Sleep(1100);
             App.Log("db1", "CSV", "/out/a.csv", "select 1\r\nfrom a", "00:03");
 
