@@ -279,7 +279,7 @@ namespace Spooler
 			this.cboDateTimeFmt.Size = new System.Drawing.Size(176, 22);
 			this.cboDateTimeFmt.TabIndex = 5;
 			this.cboDateTimeFmt.Text = "yyyy-MM-dd HH:mm:ss.ffffff";
-			this.cboDateTimeFmt.SelectedIndexChanged += new System.EventHandler(this.cboSepOther_SelectedIndexChanged);
+			this.cboDateTimeFmt.SelectedIndexChanged += new System.EventHandler(this.cboDateTimeFmt_TextChanged);
 			this.cboDateTimeFmt.TextChanged += new System.EventHandler(this.cboDateTimeFmt_TextChanged);
 			// 
 			// lblSample

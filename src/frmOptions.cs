@@ -55,6 +55,7 @@ namespace Spooler
 
 			App.Settings.Set("FileSizeMB", txtFileSizeMB.Text);
 			App.Settings.Set("RowsPerSheet", txtRowsPerSheet.Text);
+			App.Settings.Set("DT_Fmt", cboDateTimeFmt.Text);
 			App.Settings.Save();
 			this.DialogResult = DialogResult.OK;
 		}
@@ -128,9 +129,10 @@ namespace Spooler
 
 			txtFileSizeMB.Text = App.Settings.Get("FileSizeMB", "100");
 			txtRowsPerSheet.Text = App.Settings.Get("RowsPerSheet", "1000000");
+			cboDateTimeFmt.Text = App.Settings.Get("DT_Fmt", "yyyy-MM-dd HH:mm:ss.ffffff");
 
-			// Fills the sample label for the initial format text, since no TextChanged event has
-			// fired yet.
+			// Fills the sample label also when the stored format equals the initial text, as then
+			// no TextChanged event fires.
 			cboDateTimeFmt_TextChanged(null, null);
 		}
 

@@ -41,6 +41,7 @@ namespace Spooler.Tests
             {
                 Check(f, "radExcel");
                 Check(f, "radSepSemicolon");
+                Get<ComboBox>(f, "cboDateTimeFmt").SelectedIndex = 0;
                 Get<CheckBox>(f, "chkIncludeHeader").Checked = false;
                 Get<CheckBox>(f, "chkShutdown").Checked = true;
                 Get<TextBox>(f, "txtRowsPerSheet").Text = "5000";
@@ -57,6 +58,7 @@ namespace Spooler.Tests
             Assert.False(App.IncludeHeader);
             Assert.Equal("Shutdown", App.WhenDone);
             Assert.Equal(5000, App.RowsPerSheet);
+            Assert.Equal("yyyy-MM-dd", App.DT_Fmt);
 
             bool semicolonShown = false;
             var reopened = ShowOptions(f =>
@@ -70,6 +72,7 @@ namespace Spooler.Tests
             Assert.False(Checked(reopened, "chkIncludeHeader"));
             Assert.True(Checked(reopened, "chkShutdown"));
             Assert.Equal("5000", Get<TextBox>(reopened, "txtRowsPerSheet").Text);
+            Assert.Equal("yyyy-MM-dd", Get<ComboBox>(reopened, "cboDateTimeFmt").Text);
             Assert.Equal("#", App.Separator);
 
             string before = File.ReadAllText(IniPath);
