@@ -26,19 +26,19 @@ namespace Spooler
             get {
                 // Stored names map to their characters; any other stored value, including the
                 // default "|", is used as the separator as it stands.
-                string _s = Settings.Get("Separator", "|");
-                switch (_s)
+                string separator = Settings.Get("Separator", "|");
+                switch (separator)
                 {
                     case "Tab":
-                        _s = "\t"; break;
+                        separator = "\t"; break;
                     case "Semicolon":
-                        _s = ";"; break;
+                        separator = ";"; break;
                     case "Comma":
-                        _s = ","; break;
+                        separator = ","; break;
                     case "Space":
-                        _s = " "; break;
+                        separator = " "; break;
                 }
-                return _s;
+                return separator;
             }
         }
         public static string SpoolTo => Settings.Get("To", "CSV");
@@ -127,31 +127,31 @@ namespace Spooler
             {
                 // ExecuteScalar returns the id as an object, so it is parsed back to int for the
                 // update.
-                int s = int.Parse(res.ToString());
+                int id = int.Parse(res.ToString());
                 sql = "update log set at=CURRENT_TIMESTAMP, duration=@duration where id=@id";
                 com = new SQLiteCommand(sql, conn);
-                com.Parameters.AddWithValue("@id", s);
+                com.Parameters.AddWithValue("@id", id);
                 com.Parameters.AddWithValue("@duration", duration);
             }
 
             using (com) com.ExecuteNonQuery();
         }
 
-        public static DbConnection GetConnection(DbCon csb)
+        public static DbConnection GetConnection(DbCon dbCon)
         {
             DbConnection conn;
 
             // The provider is matched on substrings and in order: any name holding "pg" goes to
             // PostgreSQL before "sql" is tested, and anything matching neither falls through to
             // Oracle.
-            string provider = null; provider = csb.Provider.ToLower();
-            if (provider.Contains("pg")) conn = new NpgsqlConnection(csb.ConnectionString);
+            string provider = null; provider = dbCon.Provider.ToLower();
+            if (provider.Contains("pg")) conn = new NpgsqlConnection(dbCon.ConnectionString);
             else if (provider.Contains("sql"))
             {
-                conn = new SqlConnection(csb.ConnectionString);
+                conn = new SqlConnection(dbCon.ConnectionString);
             }
             else
-                conn = new OracleConnection(csb.ConnectionString);
+                conn = new OracleConnection(dbCon.ConnectionString);
 
             return conn;
         }
@@ -174,10 +174,10 @@ namespace Spooler
         }
         public static string GetFileContent(string path)
         {
-            string cnn = "";
+            string content = "";
             // A missing file yields an empty string rather than an error.
-            if (File.Exists(path)) { StreamReader sr = new StreamReader(path); cnn = sr.ReadToEnd(); sr.Close(); }
-            return cnn;
+            if (File.Exists(path)) { StreamReader sr = new StreamReader(path); content = sr.ReadToEnd(); sr.Close(); }
+            return content;
         }
 
         /// <summary>

@@ -18,8 +18,8 @@ namespace Spooler.Tests
         [Fact]
         public void PgProviderGivesWorkingNpgsqlConnection()
         {
-            var csb = new DbCon { Provider = "Npgsql", ConnectionString = "Host=127.0.0.1;Username=spooler;Password=spooler;Database=postgres" };
-            using (var conn = App.GetConnection(csb))
+            var dbCon = new DbCon { Provider = "Npgsql", ConnectionString = "Host=127.0.0.1;Username=spooler;Password=spooler;Database=postgres" };
+            using (var conn = App.GetConnection(dbCon))
             {
                 Assert.IsType<NpgsqlConnection>(conn);
                 conn.Open();
