@@ -144,7 +144,7 @@ namespace Spooler
             // The provider is matched on substrings and in order: any name holding "pg" goes to
             // PostgreSQL before "sql" is tested, and anything matching neither falls through to
             // Oracle.
-            string provider = null; provider = dbCon.Provider.ToLower();
+            string provider = dbCon.Provider.ToLower();
             if (provider.Contains("pg")) conn = new NpgsqlConnection(dbCon.ConnectionString);
             else if (provider.Contains("sql"))
             {
@@ -225,10 +225,10 @@ namespace Spooler
         }
         public static String ConvertToLetter(int iCol)
         {
-            String ret = null; int a = 0; int b = 0;
+            String ret = null;
             // Column number to letters, 1-based: 28 gives a=1, b=2, so "AB"; 26 gives a=0, b=26,
             // so "Z". Two letters at most, so input up to 702 ("ZZ").
-            a = (iCol - 1) / 26; b = iCol - a * 26;
+            int a = (iCol - 1) / 26; int b = iCol - a * 26;
             if (a > 0) ret = ((char)(a + 64)).ToString();
             if (b > 0) ret += ((char)(b + 64)).ToString();
             return ret;
@@ -238,11 +238,10 @@ namespace Spooler
         {
             while (true)
             {
-                string _v = v;
                 // Strips every trailing ".0" in turn, so "5.0.0" becomes "5"; a value with no ".0"
                 // ending comes back unchanged.
                 if (v.EndsWith(".0")) v = v.Substring(0, v.Length - 2);
-                else return _v;
+                else return v;
             }
 
         }
